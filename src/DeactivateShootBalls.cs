@@ -1,0 +1,44 @@
+using UnityEngine;
+
+/// <summary>
+/// Clicking this object's collider puts every demo mode in its off state; all twelve references
+/// must be assigned or OnMouseDown throws.
+/// </summary>
+public class DeactivateShootBalls : MonoBehaviour {
+
+public GameObject SolidBlocks;
+public GameObject GlassBlocks;
+public GameObject ShootBalls;
+public GameObject ShootExplosives;
+public GameObject SolidBlocksOff;
+public GameObject GlassBlocksOff;
+public GameObject ShootBallsOff;
+public GameObject ShootExplosivesOff;
+public GameObject SolidBlocksSpawn;
+public GameObject GlassBlocksSpawn;
+public GameObject ShootBallsSpawn;
+public GameObject ShootExplosivesSpawn;
+
+// Use this for initialization
+void Start () {
+
+	}
+
+void OnMouseDown () {
+		SolidBlocks.SetActive(false);
+		GlassBlocks.SetActive(false);
+		ShootBalls.SetActive(false);
+		ShootExplosives.SetActive(false);
+		SolidBlocksOff.SetActive(true);
+		GlassBlocksOff.SetActive(true);
+		ShootBallsOff.SetActive(true);
+		ShootExplosivesOff.SetActive(true);
+		// Ball and explosive spawners only disable their fire component, so those objects stay
+		// active while block spawners are deactivated whole.
+		SolidBlocksSpawn.SetActive(false);
+		GlassBlocksSpawn.SetActive(false);
+		ShootBallsSpawn.GetComponent<VectorGridDemoFireObject>().enabled = false;
+		ShootExplosivesSpawn.GetComponent<VectorGridDemoFireObject1>().enabled = false;
+
+	}
+}

@@ -1,0 +1,44 @@
+using UnityEngine;
+
+/// <summary>
+/// Toggles the pause menu and freezes time on P or Escape.
+/// </summary>
+public class PauseGridball : MonoBehaviour 
+{
+	private bool paused = false;
+	private GameOverScriptGridball PauseMenu;
+	public GameObject PauseSettings;
+	
+	
+	// Use this for initialization
+	void Start () 
+	{
+		PauseMenu = GetComponent<GameOverScriptGridball>();
+	}
+	
+	// Update is called once per frame
+	void Update () 
+	{
+		if (CFInput.GetKeyUp(KeyCode.P) ||  Input.GetKeyDown(KeyCode.Escape)) 
+		{
+			if (paused == false) 
+			{
+				// A time scale of zero stops time-based movement while paused.
+				Time.timeScale = 0;
+				paused = true;
+				PauseMenu.enabled = true;
+				PauseSettings.SetActive(true);
+			}
+			
+			else 
+			{
+				// Time scale goes back to one, normal speed, on resume.
+				Time.timeScale = 1;
+				paused = false;
+				PauseMenu.enabled = false;
+				PauseSettings.SetActive(false);
+			}
+		}
+	}
+	
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class SlowMotionMP4 : MonoBehaviour 
+{
+	public GameObject Player;
+	public GameObject Audio;
+	
+	void Start () 
+	{
+		// Player4 uses PlayerScriptMultiplayer1; the number in the script name does not match the
+		// player number.
+		Player = GameObject.Find("Player4");
+		Player.GetComponent<PlayerScriptMultiplayer1>().speed = new Vector2 (4, 4);
+		Audio = GameObject.Find("Scripts");
+		Time.timeScale = 0.5f;
+		Audio.GetComponent<AudioSource>().pitch = 0.5f;
+	
+	}
+	
+	void OnDestroy()
+	{
+		// Resets the speed to 2.05 and normal time; this ends the slow motion for every player.
+		Player.GetComponent<PlayerScriptMultiplayer1>().speed = new Vector2 (2.05f, 2.05f);
+		Time.timeScale = 1;
+		Audio.GetComponent<AudioSource>().pitch = 1f;
+	
+	}
+	
+
+}
