@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds the mode's score. Static, so it is shared across scenes and instances.
+/// </summary>
+public class KeepingScoreLifts : MonoBehaviour {
+	
+	public static int Score = 0;
+
+}
