@@ -73,7 +73,6 @@ namespace UnityEngine
 		}
 
 		public Transform transform { get { return (Transform)components[0]; } }
-		public GameObject gameObject { get { return this; } }
 		public bool activeSelf { get { return active; } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 
@@ -125,7 +124,6 @@ namespace UnityEngine
 		internal bool awake, started;
 		public GameObject gameObject { get; internal set; }
 		public Transform transform { get { return gameObject.transform; } }
-		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 		public void SendMessage(string methodName, object value = null) { gameObject.SendMessage(methodName, value); }
 

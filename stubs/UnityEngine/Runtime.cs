@@ -53,7 +53,7 @@ namespace UnityEngine
 		public static float fixedDeltaTime { get; set; } = 0.02f;
 	}
 
-	public enum KeyCode { None, A, P, Space, Escape }
+	public enum KeyCode { A, P, Space, Escape }
 
 	/// <summary>Keys and axes as the host sets them through Engine.Press, Release and SetAxis.</summary>
 	public static class Input
