@@ -21,6 +21,8 @@ public class CallGameOverPathway : MonoBehaviour {
 			Render.SetActive(false);
 			Control.SetActive(false);
 			GameOverCam.SetActive(true);
+			// Stops polling: Render is inactive now, so the next lookup would find nothing.
+			enabled = false;
 		}
 	}
 }

@@ -3,9 +3,13 @@ using UnityEngine;
 public class CountdownTimer : MonoBehaviour {
  	public GUISkin GUISkin;
  	/// <summary>
- 	/// Static, so other scripts can change it; a scene reload does not reset it to 10.
+ 	/// Static, so other scripts can change it; each round's Start resets it to 10.
  	/// </summary>
  	public static float TotalTime = 10; // total current time
+ 	
+ 	void Start () {
+ 	TotalTime = 10;
+ 	}
  	
  	void OnGUI (){
  	GUI.skin = GUISkin;

@@ -20,9 +20,11 @@ public class FleeAI : MonoBehaviour
 
     void Update()
     {
-        // The pursuer is looked up by tag each frame; without a PursuerAI on it, the next line
-        // throws.
-        player = GameObject.FindGameObjectWithTag("Explosion").GetComponent<PursuerAI>();
+        // The pursuer is looked up by tag each frame; while there is none, nothing moves. Without
+        // a PursuerAI on it, the next line throws.
+        GameObject pursuer = GameObject.FindGameObjectWithTag("Explosion");
+        if (pursuer == null) return;
+        player = pursuer.GetComponent<PursuerAI>();
         // If the player is within minDistance
         if (Vector3.Distance(player.GetTransform().position, thisTransform.position) < minDistance)
         {

@@ -6,8 +6,10 @@ public class LookAtEnemy : MonoBehaviour
 
 	void Update () 
 	{
-		// Searches for the Explosion tag every frame; if none exists, the transform access throws.
-		target = GameObject.FindWithTag("Explosion").transform;
+		// Searches for the Explosion tag every frame; while none exists, the facing stays.
+		GameObject enemy = GameObject.FindWithTag("Explosion");
+		if (enemy == null) return;
+		target = enemy.transform;
 		transform.LookAt (target);
 	
 	}

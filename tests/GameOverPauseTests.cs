@@ -108,6 +108,22 @@ public class GameOverPauseTests
 	}
 
 	[Fact]
+	public void PathwayFindsRenderByNameAndStaysOverAfterHidingIt()
+	{
+		GameObject over = new GameObject("GameOver");
+		GameObject ui = Menu<GameOverScriptPathway>(over);
+		GameObject render = new GameObject("Render"), cam = Inactive("GameOverCam");
+		CallGameOverPathway call = new GameObject("Watch").AddComponent<CallGameOverPathway>();
+		call.gameOverObject = over; call.Control = new GameObject("Control"); call.GameOverCam = cam;
+		Engine.Frame(0.02f);
+		Engine.Frame(0.02f);
+		Assert.True(ui.activeSelf);
+		Assert.False(render.activeSelf);
+		Assert.True(cam.activeSelf);
+		Assert.Empty(Engine.Log);
+	}
+
+	[Fact]
 	public void PauseGReleasingPFreezesAndEscapeResumes()
 	{
 		GameObject[] shown = PauseScene<GameOverScriptG, PauseG>();

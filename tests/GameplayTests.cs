@@ -71,6 +71,13 @@ public class GameplayTests
 		Assert.False(parts[0]);
 		Assert.Null(parts[4].GetComponent<CountdownTimer>());
 		Assert.True(cube);
+
+		// Played again: the new round's timer starts from 10, not from where the last one ended.
+		GameObject player = Obj("Player", "Player");
+		Obj("Scripts").AddComponent<CountdownTimer>();
+		Engine.Frame(2);
+		Assert.True(player);
+		Assert.Equal(9f, CountdownTimer.TotalTime);
 	}
 
 	[Theory]
