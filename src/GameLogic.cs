@@ -97,27 +97,27 @@ public class GameLogic : MonoBehaviour {
 		// serve direction
 		Vector3 initialVelocity = Vector3.zero;
 		
-		float important = 1;
+		float serveDirectionX = 1;
 		
 		if (side == 0) 
 		{
 			// The y skew is scaled by this value. If both are near zero, the normalized vector is
 			// zero and the ball gets no push.
-			important = Random.Range(-1f, 1f);
+			serveDirectionX = Random.Range(-1f, 1f);
 		}
 		else if (side == 1) 
 		{
-			important = 1f;
+			serveDirectionX = 1f;
 		}
 		else if (side == 2) 
 		{
-			important = -1f;
+			serveDirectionX = -1f;
 		}
 		
-		// With important = 1 and a skew of 0.5, the direction is (0.894, 0.447, 0).
-		float ySkew = Mathf.Abs(important) * Random.Range(-0.05f, 0.5f);
+		// With serveDirectionX = 1 and a skew of 0.5, the direction is (0.894, 0.447, 0).
+		float ySkew = Mathf.Abs(serveDirectionX) * Random.Range(-0.05f, 0.5f);
 		
-		initialVelocity = new Vector3(important, ySkew, 0).normalized;
+		initialVelocity = new Vector3(serveDirectionX, ySkew, 0).normalized;
 		
 		Rigidbody ballRigidbody = tBall.GetComponent<Rigidbody>();
 		
@@ -198,14 +198,14 @@ public class GameLogic : MonoBehaviour {
 	void OnGUI()
 	{
 		
-		GUIStyle labelLeftAlign = new GUIStyle("Label");
-		labelLeftAlign.alignment = TextAnchor.MiddleCenter;
-		labelLeftAlign.fontSize = 40;
+		GUIStyle labelCenterAlign = new GUIStyle("Label");
+		labelCenterAlign.alignment = TextAnchor.MiddleCenter;
+		labelCenterAlign.fontSize = 40;
 		
-		GUIStyle labelRightAlign = new GUIStyle("Label");
-		labelRightAlign.alignment = TextAnchor.MiddleLeft;
-		labelRightAlign.fontSize = 40;
-		labelRightAlign.normal.textColor = Color.magenta;
+		GUIStyle labelLeftAlign = new GUIStyle("Label");
+		labelLeftAlign.alignment = TextAnchor.MiddleLeft;
+		labelLeftAlign.fontSize = 40;
+		labelLeftAlign.normal.textColor = Color.magenta;
 		
 		GUIStyle titleStyle = new GUIStyle("Label");
 		titleStyle.alignment = TextAnchor.MiddleRight;
@@ -221,9 +221,9 @@ public class GameLogic : MonoBehaviour {
 		GUI.skin = skin;
 		// Player 1's score is drawn on the right and player 2's on the left.
 		GUI.Label( new Rect(Screen.width - 180,20,200,60), ""+player1Score);
-		GUI.Label( new Rect(155,20,200,60), ""+player2Score, labelRightAlign);
+		GUI.Label( new Rect(155,20,200,60), ""+player2Score, labelLeftAlign);
 		
-		GUI.Label( new Rect(Screen.width/2 - 120, Screen.height/2 - 80, 240, 150), screenText, labelLeftAlign);
+		GUI.Label( new Rect(Screen.width/2 - 120, Screen.height/2 - 80, 240, 150), screenText, labelCenterAlign);
 		
 		// enable the game over script
 		if (gameOver) 
