@@ -15,13 +15,13 @@ public class CallGameOverButton : MonoBehaviour {
  	
 	void OnDestroy() {
 		// Both touch zones are looked up by name and must exist on CFInput.ctrl.
-		TouchZone HookShot = CFInput.ctrl.GetZone("Pause");
+		TouchZone Pause = CFInput.ctrl.GetZone("Pause");
 		TouchZone Jump = CFInput.ctrl.GetZone("Jump");
 
 		// Turning on the script makes its OnEnable show the game-over UI.
 		gameOverObject.GetComponent<GameOverScriptButton>().enabled = true;
 		Render.SetActive(false);
-		HookShot.DisableGUI();
+		Pause.DisableGUI();
 		Jump.DisableGUI();
 		GameOverCam.SetActive(true);
 	}
