@@ -70,8 +70,8 @@ public class DEMOGUI3D : MonoBehaviour
 	{
 		// The layout targets an 800x500 screen and is then scaled; a 1600x1000 screen gives a
 		// scale of 2 on each axis.
-		float scrnxr = (float)Screen.width / 800f;
-		float scrnyr = (float)Screen.height / 500f;
+		float scrnxr = Screen.width / 800f;
+		float scrnyr = Screen.height / 500f;
 	    GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(scrnxr, scrnyr, 1f));
 		GUI.skin = skin;
 		
