@@ -4,9 +4,9 @@ using GooglePlayGames;
 using UnityEngine;
 using Xunit;
 
-public class ClickJobTests
+public class ClickTests
 {
-	public ClickJobTests() { Engine.Reset(); }
+	public ClickTests() { Engine.Reset(); }
 
 	static bool SignedIn { get { return PlayGamesPlatform.Instance.localUser.authenticated; } }
 
